@@ -45,6 +45,5 @@ public class GameObject : List<Component> {
 		return (T)this[^1];
 	}
 	public T GetComponent<T> () => this.OfType<T>().FirstOrDefault();
-	// Calls it on each component that has it
 	public void SendMessage (string methodName, params object[] args) => ForEach(component => component.GetType().GetMethod(methodName, Instance | Public | NonPublic)?.Invoke(component, args));
 }

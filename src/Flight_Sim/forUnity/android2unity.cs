@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using static System.Globalization.CultureInfo;
 
 public class android2unity : MonoBehaviour {
 
@@ -19,10 +20,10 @@ public class android2unity : MonoBehaviour {
 		// Parse inputString
 		string[] strArr = inputStr.Split(',');
 		string objName = strArr[0];
-		float colorR = Single.Parse(strArr[1]);
-		float colorG = Single.Parse(strArr[2]);
-		float colorB = Single.Parse(strArr[3]);
-		float colorI = Single.Parse(strArr[4]);
+		float colorR = Single.Parse(strArr[1], InvariantCulture);
+		float colorG = Single.Parse(strArr[2], InvariantCulture);
+		float colorB = Single.Parse(strArr[3], InvariantCulture);
+		float colorI = Single.Parse(strArr[4], InvariantCulture);
 
 		GameObject obj = GameObject.Find(objName); 
 		Material mat = obj.GetComponent<MeshRenderer>().material;
