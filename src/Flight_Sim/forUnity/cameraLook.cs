@@ -14,12 +14,12 @@ public class cameraLook : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 
-		float targetY = speed * Input.GetAxis("Mouse X");
-		float angleY = transform.position.z;
-		angleY += targetY;
-		angleY = Mathf.Max(angleY, -7.0f);
-		angleY = Mathf.Min(angleY, 7.0f);
-		transform.position = new Vector3(transform.position.x, transform.position.y, angleY);
+		float targetZ = speed * Input.GetAxis("Mouse X");
+		float cameraZ = transform.position.z;
+		cameraZ += targetZ;
+		cameraZ = Mathf.Max(cameraZ, -7.0f);
+		cameraZ = Mathf.Min(cameraZ, 7.0f);
+		transform.position = new Vector3(transform.position.x, transform.position.y, cameraZ);
 		
 		Vector3 offset = new Vector3(0, 3, 3);
 
